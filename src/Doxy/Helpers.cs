@@ -1,0 +1,12 @@
+namespace Draveria.Doc.Doxy
+{
+	/// <summary>
+	/// Has no members yet; it only offers a constructor.
+	/// </summary>
+	public class Helpers
+	{
+		public Helpers ()
+		{
+		}
+	}
+}
