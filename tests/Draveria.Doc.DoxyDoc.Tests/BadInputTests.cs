@@ -1,0 +1,25 @@
+using System.IO;
+using Xunit;
+
+namespace Draveria.Doc.DoxyDoc.Tests
+{
+	public class BadInputTests
+	{
+		[Fact]
+		public void FileThatFailsToLoadIsReportedAndTheOthersAreWritten ()
+		{
+			var xmlDir = Directory.CreateTempSubdirectory ("doxyxml").FullName;
+			foreach (var file in Directory.GetFiles (Run.SampleXml))
+				File.Copy (file, Path.Combine (xmlDir, Path.GetFileName (file)));
+			var broken = Path.Combine (xmlDir, "class_broken.xml");
+			File.WriteAllText (broken, "<doxygen><compounddef");
+
+			var outDir = Run.Into (xmlDir);
+
+			Assert.Contains ("# [ERROR] Processing file: " + broken, Run.Error);
+			Assert.True (File.Exists (Path.Combine (outDir, "class_shop_1_1_orders_1_1_order.rst")));
+			Assert.True (File.Exists (Path.Combine (outDir, "group__grp__orders.iuml")));
+			Assert.True (File.Exists (Path.Combine (outDir, "page_norm.rst")));
+		}
+	}
+}
