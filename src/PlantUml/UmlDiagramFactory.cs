@@ -312,9 +312,8 @@ namespace Draveria.Doc.PlantUml {
 							}
 						}
 						if (descr.id.StartsWith ("sw_type_")) {
-							// The sw_type_ value is written to License, so when both sections are
-							// present, whichever comes later wins.
-							diag.License = RstDocFactory.GetTextFromDescription (descr.xrefdescription, compound).Replace("\n"," ");
+							// The sw_type_ value is the package's type, shown as its class name.
+							diag.Type = RstDocFactory.GetTextFromDescription (descr.xrefdescription, compound).Replace("\n"," ");
 						}
 
 						if (descr.id.StartsWith ("sw_req")) {
@@ -365,9 +364,9 @@ namespace Draveria.Doc.PlantUml {
 				}
 			}
 			foreach (var diag in diags) {
-				// Only groups still at the plain Group type become Component; explicitly typed
+				// Only groups still at the default Folder type become Component; explicitly typed
 				// groups keep their type.
-				if (diag.ParentGroup != null && diag.GroupType == GroupType.Group) {
+				if (diag.ParentGroup != null && diag.GroupType == GroupType.Folder) {
 					diag.GroupType = GroupType.Component;
 				}
 			}
