@@ -328,7 +328,7 @@ namespace Draveria.Doc.Rst
 						string umlpara = "\n\n.. uml::\n\n";
 						// Each line of the diagram gets a tab in front so it stays inside the uml
 						// directive body.
-						umlpara += ((string)para.Item[k]).Replace("\n", "\n\t");
+						umlpara += "\t" + ((string)para.Item[k]).Replace("\n", "\n\t");
 						args.Add(umlpara);
 						continue;
 					}

@@ -31,6 +31,16 @@ namespace Draveria.Doc.DoxyDoc.Tests
 		}
 
 		[Fact]
+		public void EachMarkerInTheTextTakesTheElementOfItsIndex ()
+		{
+			var outDir = Run.Into (Run.SampleXml);
+
+			var rst = Run.Read (outDir, "class_shop_1_1_orders_1_1_customer.rst");
+			Assert.Contains ("Customers sign up at `the portal <https://example.org/portal>`_  and give: \n\n- a name\n- an address\n", rst);
+			Assert.Contains ("Seen from the shop: \n\n.. uml::\n\n\tCustomer -> Order\n\tOrder -> OrderLine \n", rst);
+		}
+
+		[Fact]
 		public void PropertiesAndBaseClassesGiveClassRelationships ()
 		{
 			var outDir = Run.Into (Run.SampleXml);

@@ -139,6 +139,16 @@ namespace Shop.Orders
     /**
      * \brief A customer.
      *
+     * Customers sign up at [] [the portal](https://example.org/portal) and give: []
+     * - a name
+     * - an address
+     *
+     * Seen from the shop: []
+     * \startuml
+     * Customer -> Order
+     * Order -> OrderLine
+     * \enduml
+     *
      * \norm Customers are known by name.
      */
     public class Customer
@@ -166,7 +176,11 @@ namespace Shop.Orders
         public void Rush() { }
     }
 
-    /** \brief A helper that is not tagged. */
+    /**
+     * \brief A helper that is not tagged.
+     *
+     * \todo Move it out.
+     */
     public class Helper
     {
         /** \brief Helps. */
