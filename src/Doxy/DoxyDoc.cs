@@ -227,7 +227,7 @@ namespace Draveria.Doc.Doxy
         public static DoxygenType DeserializeDoxyGenTypeFromFile (string filePath)
         {
             // filestream of the .XML file
-            using (XmlReader reader = XmlReader.Create (new FileStream (filePath, FileMode.Open, FileAccess.Read))) {
+            using (XmlReader reader = XmlReader.Create (new FileStream (filePath, FileMode.Open, FileAccess.Read), new XmlReaderSettings { CloseInput = true })) {
                 
                 var dox = (DoxygenType)ser.Deserialize (reader);
                 return dox;

@@ -166,7 +166,7 @@ namespace Draveria.Doc.Doxy
 
         private string colsField;
 
-        private docEntryType[][] rowField;
+        private docRowType[] rowField;
 
         private docCaptionType captionField;
 
@@ -201,12 +201,10 @@ namespace Draveria.Doc.Doxy
         }
 
         /// <summary>
-        /// A jagged array under one XmlElement name: each inner array becomes one "row" element,
-        /// and its docEntryType items are written as children of that row. An empty inner array
-        /// still writes an empty row.
+        /// Each "row" element holds its "entry" cells.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("row", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public docEntryType[][] row
+        public docRowType[] row
         {
             get
             {
@@ -228,6 +226,29 @@ namespace Draveria.Doc.Doxy
             set
             {
                 captionField = value;
+            }
+        }
+    }
+
+    [global::System.SerializableAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class docRowType
+    {
+
+        private docEntryType[] entryField;
+
+        [global::System.Xml.Serialization.XmlElementAttribute("entry", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public docEntryType[] entry
+        {
+            get
+            {
+                return entryField;
+            }
+            set
+            {
+                entryField = value;
             }
         }
     }

@@ -300,7 +300,7 @@ namespace Draveria.Doc.Doxy {
         [System.Xml.Serialization.XmlElementAttribute("mscfile", typeof(docFileType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlElementAttribute("diafile", typeof(docFileType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlElementAttribute("indexentry", typeof(docIndexEntryType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.Xml.Serialization.XmlElementAttribute("orderedlist", typeof(docParaType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("orderedlist", typeof(docItemListType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlElementAttribute("itemizedlist", typeof(docItemListType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlElementAttribute("title", typeof(docTitleType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlElementAttribute("variablelist", typeof(docVariableListType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

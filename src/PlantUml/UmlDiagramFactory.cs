@@ -56,7 +56,7 @@ namespace Draveria.Doc.PlantUml {
 			List<FieldInfo> fields = new List<FieldInfo> ();
 			List<Relationship> relations = new List<Relationship> ();
 
-			foreach (sectiondefType section in compound.sectiondef) {
+			foreach (sectiondefType section in compound.sectiondef ?? new sectiondefType[0]) {
 				foreach (memberdefType member in section.memberdef) {
 
 					// Members are filtered by the same tag as classes, so an untagged method or
@@ -87,9 +87,10 @@ namespace Draveria.Doc.PlantUml {
 
 					if (member.kind == DoxMemberKind.function) {
 						// A plain-text return type wins; otherwise only a compound reference is
-						// used, so functions returning other reference kinds are dropped.
-						if (member.type.Text != null) {
-							diagmethods.Add (new MemberInfo (member.type.Text.First (), name, vis));
+						// used, so functions returning other reference kinds are dropped. A function
+						// with no return type, such as a constructor, gets an empty one.
+						if (member.type.Text != null || member.type.@ref == null) {
+							diagmethods.Add (new MemberInfo (member.type.Text?.First () ?? "", name, vis));
 						} else {
 							if (member.type.@ref.First().kindref == DoxRefKind.compound) {
 								diagmethods.Add (new MemberInfo (member.type.@ref.First().Value, name, vis));

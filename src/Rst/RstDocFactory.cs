@@ -52,7 +52,7 @@ namespace Draveria.Doc.Rst
 			List<Relationship> rels = new List<Relationship> ();
 
 			// Looking for methods and properties
-			foreach (var sect in compound.sectiondef) {
+			foreach (var sect in compound.sectiondef ?? new Doxy.sectiondefType[0]) {
 				foreach (var member in sect.memberdef) {
 
 					// We just want RM-ODP members 
@@ -82,10 +82,11 @@ namespace Draveria.Doc.Rst
 
 
 					// A function whose return type is a reference is kept only when that reference
-					// points to a compound. Other reference kinds are dropped.
+					// points to a compound. Other reference kinds are dropped. A function with no
+					// return type, such as a constructor, gets an empty one.
 					if (member.kind == Doxy.DoxMemberKind.function) {
 						if (member.type.@ref == null) {
-							methods.Add (new MemberInfo (member.type.Text.First (), name, vis,GetTextFromDescription(member.briefdescription, compound)));
+							methods.Add (new MemberInfo (member.type.Text?.First () ?? "", name, vis,GetTextFromDescription(member.briefdescription, compound)));
 						} else {
 							if (member.type.@ref.First ().kindref == Doxy.DoxRefKind.compound) {
 								methods.Add (new MemberInfo (member.type.@ref.First ().Value, name, vis,GetTextFromDescription(member.briefdescription, compound)));
@@ -308,10 +309,10 @@ namespace Draveria.Doc.Rst
 				return partext;
 			// Each "[]" in a text run is replaced by "{i}", with i the run's own index, so the
 			// run's position decides which args entry String.Format puts there. Run 0 takes
-			// args[0], run 1 takes args[1] and so on. Any other braces in the text are read as
-			// format items too.
+			// args[0], run 1 takes args[1] and so on. Any other braces in the text are doubled
+			// first, so String.Format writes them as they are.
 			for (int i = 0; i < para.Text.Length; i++) {
-				string t = para.Text [i];
+				string t = para.Text [i].Replace ("{", "{{").Replace ("}", "}}");
 				if (t.Contains ("[]")) {
 					t = t.Replace ("[]", "{" + i + "}");
 				}

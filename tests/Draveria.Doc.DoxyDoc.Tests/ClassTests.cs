@@ -6,6 +6,7 @@ namespace Draveria.Doc.DoxyDoc.Tests
 	public class ClassTests
 	{
 		const string Order = "class_shop_1_1_orders_1_1_order";
+		const string Shelf = "class_shop_1_1_storage_1_1_shelf";
 
 		[Fact]
 		public void TaggedClassGivesPageAndDiagramOfItsTaggedMembers ()
@@ -38,6 +39,38 @@ namespace Draveria.Doc.DoxyDoc.Tests
 			var rst = Run.Read (outDir, "class_shop_1_1_orders_1_1_customer.rst");
 			Assert.Contains ("Customers sign up at `the portal <https://example.org/portal>`_  and give: \n\n- a name\n- an address\n", rst);
 			Assert.Contains ("Seen from the shop: \n\n.. uml::\n\n\tCustomer -> Order\n\tOrder -> OrderLine \n", rst);
+		}
+
+		[Fact]
+		public void ClassWithoutMembersAndWithBracesInItsTextIsWritten ()
+		{
+			var outDir = Run.Into (Run.SampleXml);
+
+			var rst = Run.Read (outDir, Shelf + ".rst");
+			Assert.Contains ("A shelf maps {product: count}.", rst);
+			Assert.DoesNotContain ("Methods", rst);
+			Assert.Contains ("class Shop::Storage::Shelf {\n[[../information/classes/" + Shelf + ".html]]\n}\n", Run.Read (outDir, Shelf + ".iuml"));
+		}
+
+		[Fact]
+		public void ConstructorIsListedWithAnEmptyType ()
+		{
+			var outDir = Run.Into (Run.SampleXml);
+
+			Assert.Contains ("==== ======= ===================\n     Stock() Starts the count. \n", Run.Read (outDir, "class_shop_1_1_storage_1_1_stock.rst"));
+			Assert.Contains (" +Left:int\n +Stock()\n}", Run.Read (outDir, "class_shop_1_1_storage_1_1_stock.iuml"));
+		}
+
+		[Fact]
+		public void TableCellsAndNumberedListItemsAreRead ()
+		{
+			var doc = Doxy.DoxyDoc.DeserializeDoxyGenTypeFromFile (Path.Combine (Run.SampleXml, Shelf + ".xml"));
+
+			var paras = doc.compounddef [0].detaileddescription.para;
+			var list = Assert.IsType<Doxy.docItemListType> (paras [1].Item [0]);
+			Assert.Equal ("count", list.listitem [1].para.Text [0]);
+			var table = Assert.IsType<Doxy.docTableType> (paras [2].Item [0]);
+			Assert.Equal ("clerk ", table.row [1].entry [1].para [0].Text [0]);
 		}
 
 		[Fact]

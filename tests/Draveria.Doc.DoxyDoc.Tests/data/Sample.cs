@@ -211,10 +211,37 @@ namespace Shop.Storage
     public class Stock
     {
         /**
+         * \brief Starts the count.
+         *
+         * \api Starts with the items left.
+         */
+        public Stock(int left) { Left = left; }
+
+        /**
          * \brief Items left.
          *
          * \api Tells the items left.
          */
         public int Left { get; set; }
+    }
+
+    /**
+     * \brief A shelf with no members.
+     *
+     * A shelf maps {product: count}.
+     *
+     * It is filled in steps:
+     * 1. pick
+     * 2. count
+     *
+     * <table>
+     * <tr><th>Step<th>Who
+     * <tr><td>pick<td>clerk
+     * </table>
+     *
+     * \norm Shelves are counted weekly.
+     */
+    public class Shelf
+    {
     }
 }
