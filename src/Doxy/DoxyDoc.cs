@@ -34,7 +34,6 @@ namespace Draveria.Doc.Doxy
         /// SetOutputPath.
         /// </summary>
         public static string output_dir = ".";
-        private static Uri remoteUrl;
         /// <summary>
         /// Built once and shared by every file, so the serializer for DoxygenType is not rebuilt
         /// per input file.
@@ -228,9 +227,7 @@ namespace Draveria.Doc.Doxy
         {
             // filestream of the .XML file
             using (XmlReader reader = XmlReader.Create (new FileStream (filePath, FileMode.Open, FileAccess.Read), new XmlReaderSettings { CloseInput = true })) {
-                
-                var dox = (DoxygenType)ser.Deserialize (reader);
-                return dox;
+                return (DoxygenType)ser.Deserialize (reader);
             }
         }
 

@@ -60,7 +60,6 @@ namespace Draveria.Doc.PlantUml
 
 		public void SerializeClassDiagram (StreamWriter sw, ClassUmlDiagram iuml)
 		{
-			var methods = iuml.Methods;
 			// This makes PlantUML treat "::" as the package separator, so dots in class names are
 			// not split into packages.
 			sw.WriteLine ("set namespaceSeparator ::");
@@ -120,12 +119,12 @@ namespace Draveria.Doc.PlantUml
 		public void SerializeNamespaceRelationshipDiagram (StreamWriter sw, NamespaceRelationshipUmlDiagram iuml)
 		{
 			foreach (var r in iuml.Relations) {
-				var group0 = iuml.Namespaces.Find (p => p.Id == r.From);
-				var group1 = iuml.Namespaces.Find (p => p.Id == r.To);
-				if (group0 == null || group1 == null)
+				var ns0 = iuml.Namespaces.Find (p => p.Id == r.From);
+				var ns1 = iuml.Namespaces.Find (p => p.Id == r.To);
+				if (ns0 == null || ns1 == null)
 					continue;
-				var str0 = group0.Id;
-				var str1 = group1.Id;
+				var str0 = ns0.Id;
+				var str1 = ns1.Id;
 				// Namespaces are referred to by bare Id, so each Id must be a valid PlantUML
 				// identifier.
 				sw.WriteLine ("{0} {1} {2} {3} {4} : {5}", str0, !String.IsNullOrEmpty(r.MulFrom) ? "\"" + r.MulFrom + "\"" : "", r.Type, !String.IsNullOrEmpty(r.MulTo) ? "\"" + r.MulTo + "\"" : "", str1, r.Label);

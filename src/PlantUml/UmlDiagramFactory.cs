@@ -104,21 +104,21 @@ namespace Draveria.Doc.PlantUml {
 							fields.Add (new FieldInfo (member.type.Text.First (), name, vis));
 						} else {
 							if (member.type.@ref.First ().kindref == DoxRefKind.compound) {
-								DoxygenType compound1;
+								DoxygenType refcompounddoc;
 								try
 								{
 									// The referenced compound is loaded from its own XML file,
 									// named after the refid, to check whether it is tagged too.
-									compound1  = DoxyDoc.DeserializeDoxyGenTypeFromFile (Path.Combine (DoxyDoc.doxy_xml_dir, member.type.@ref.First ().refid + ".xml"));
+									refcompounddoc = DoxyDoc.DeserializeDoxyGenTypeFromFile (Path.Combine (DoxyDoc.doxy_xml_dir, member.type.@ref.First ().refid + ".xml"));
 								}
-								catch(Exception e)
+								catch(Exception)
 								{
 									DoxyDoc.Error("Processing file: {0}",Path.Combine (DoxyDoc.doxy_xml_dir, member.type.@ref.First ().refid + ".xml"));
 									// A file that fails to load only skips this member; the rest
 									// of the class is still processed.
 									continue;
 								}
-								var refcompound = compound1.compounddef.FirstOrDefault (c => c.id == member.type.@ref.First ().refid);
+								var refcompound = refcompounddoc.compounddef.FirstOrDefault (c => c.id == member.type.@ref.First ().refid);
 
 								if (refcompound == null || !IsTaggedRMODP(refcompound.detaileddescription))
 									continue;

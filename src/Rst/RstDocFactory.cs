@@ -104,8 +104,8 @@ namespace Draveria.Doc.Rst
 								// processed.
 								try {
 									newCompoundDoc = Doxy.DoxyDoc.DeserializeDoxyGenTypeFromFile (Path.Combine (Doxy.DoxyDoc.doxy_xml_dir, member.type.@ref.First ().refid + ".xml"));
-								} catch(Exception e){
-									Doxy.DoxyDoc.Error ("Processing file: {0}", new object[]{ Path.Combine (Doxy.DoxyDoc.doxy_xml_dir, member.type.@ref.First ().refid + ".xml") });
+								} catch(Exception){
+									Doxy.DoxyDoc.Error ("Processing file: {0}", Path.Combine (Doxy.DoxyDoc.doxy_xml_dir, member.type.@ref.First ().refid + ".xml"));
 									continue;
 								}
 
@@ -203,7 +203,7 @@ namespace Draveria.Doc.Rst
 				// That means untagged classes are excluded, so classes must be processed before
 				// namespaces.
 				rstdoc.InnerClasses = compound.innerclass.Where (s => {
-					// 1. We get the RstDoc in the list corresponding to current namespace child class
+					// We get the RstDoc in the list corresponding to current namespace child class
 					if (classes.FirstOrDefault (c => c.Id == s.refid) != null)
 						return true;
 					return false;

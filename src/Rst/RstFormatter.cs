@@ -285,8 +285,6 @@ namespace Draveria.Doc.Rst
 
                 foreach (FieldInfo field in rst.Fields)
                 {
-                    // The visibility character is worked out here but not written to the row.
-                    char visibility_char = GetVisibilityChar(field.Visibility);
                     sw.WriteLine("{0}{1} {2}{3} {4}",
                         field.Type, new String(' ', typelength - field.Type.Length),
                         field.Name, new String(' ', namelength - field.Name.Length),
@@ -330,15 +328,14 @@ namespace Draveria.Doc.Rst
                     new String('=', summarylength)
                 );
 
-                foreach (MemberInfo field in rst.Methods)
+                foreach (MemberInfo method in rst.Methods)
                 {
-                    char visibility_char = GetVisibilityChar(field.Visibility);
                     // The padding subtracts the same 2 so that "Name()" plus its padding fills
                     // exactly namelength.
                     sw.WriteLine("{0}{1} {2}(){3} {4}",
-                        field.Type, new String(' ', typelength - field.Type.Length),
-                        field.Name, new String(' ', namelength - (field.Name.Length + 2)),
-                        field.Summary
+                        method.Type, new String(' ', typelength - method.Type.Length),
+                        method.Name, new String(' ', namelength - (method.Name.Length + 2)),
+                        method.Summary
                     );
                 }
                 sw.WriteLine("{0} {1} {2}",
