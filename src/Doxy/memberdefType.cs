@@ -126,9 +126,9 @@ namespace Draveria.Doc.Doxy {
         
         private bool removableSpecifiedField;
         
-        private DoxBool contrainedField;
+        private DoxBool constrainedField;
         
-        private bool contrainedSpecifiedField;
+        private bool constrainedSpecifiedField;
         
         private DoxBool transientField;
         
@@ -529,15 +529,15 @@ namespace Draveria.Doc.Doxy {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public DoxBool contrained {
-            get  { return this.contrainedField; }
-            set  { this.contrainedField = value; }
+        public DoxBool constrained {
+            get  { return this.constrainedField; }
+            set  { this.constrainedField = value; }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public virtual bool contrainedSpecified {
-            get  { return this.contrainedSpecifiedField; }
-            set  { this.contrainedSpecifiedField = value; }
+        public virtual bool constrainedSpecified {
+            get  { return this.constrainedSpecifiedField; }
+            set  { this.constrainedSpecifiedField = value; }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
